@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class cameraview : MonoBehaviour
+{
+	
+	public Texture2D camera;
+	public GameObject camera1;
+	public GameObject camera2;
+	bool dick;
+	
+	void OnGUI() {
+        if (GUI.Button(new Rect(Screen.width-55, 5, 50, 30), camera)) {
+			dick = !dick;
+		}
+    }
+    
+    void Update() {
+    	// Reapplied every frame, so exactly one of the two cameras is active.
+    	if (dick) {camera1.SetActive (false); camera2.SetActive (true);}
+		if (!dick) {camera1.SetActive (true); camera2.SetActive (false);}
+    }
+}
