@@ -5,7 +5,7 @@ public class loadingscript : MonoBehaviour {
 	int procent;
 	public GUIStyle Main;
 	public GUIStyle background;
-    string load3 = "Загрузка...";
+    string label = "Загрузка...";
     float random;
     
     void Start () 
@@ -15,7 +15,7 @@ public class loadingscript : MonoBehaviour {
 
     void OnGUI()
     {
-        GUI.Label(new Rect(5, 5, Screen.width, Screen.height), load3);
+        GUI.Label(new Rect(5, 5, Screen.width, Screen.height), label);
 		
 		if (random == 0)
 		{
