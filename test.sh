@@ -1,4 +1,4 @@
-# Two clicks: each frame draws the loading screen, and the cameras switch.
+# Two clicks: each frame draws the loading screen; the cameras switch.
 set -e
 dotnet build
 b='Загрузка\.\.\./ЗАГРУЗКА\.\.\. '

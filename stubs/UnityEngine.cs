@@ -1,4 +1,4 @@
-// A plain stand-in for the Unity engine, with only what the scripts use.
+// A plain stand-in for the Unity engine: only what the scripts use.
 using System;
 using System.Reflection;
 
